@@ -1,0 +1,24 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class BestScoreForLeaderBoard : MonoBehaviour
+{
+    public BestScoreForLeaderBoard()
+    {
+        
+    }
+    private void OnEnable()
+    {
+        int i = (int)Modules.scorePlayer + 1;
+        // A missing key reads as 0, so any positive score becomes the first stored best.
+        if (i > PlayerPrefs.GetInt("highestScoreLeader"))
+            
+        {
+            PlayerPrefs.SetInt("highestScoreLeader", i);
+
+            if (AdsManager.Instance != null)
+                PlayGameServicesHandler.Instance.PushScoreToLeaderBoard(i,null);
+        }
+    }
+
+}
