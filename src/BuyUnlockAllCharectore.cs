@@ -32,7 +32,10 @@ public class BuyUnlockAllCharectore : MonoBehaviour
     }
     public void Check_UnlckAllBtn()
     {
-       
+        if (PlayerPrefs.GetInt("Unlockallchrs_123") == 1)
+        {
+            btn_unlock.SetActive(false);
+        }
     }
     void Update()
     {
