@@ -9,15 +9,15 @@ public class BestScoreForLeaderBoard : MonoBehaviour
     }
     private void OnEnable()
     {
-        int i = (int)Modules.scorePlayer + 1;
+        int score = (int)Modules.scorePlayer + 1;
         // A missing key reads as 0, so any positive score becomes the first stored best.
-        if (i > PlayerPrefs.GetInt("highestScoreLeader"))
+        if (score > PlayerPrefs.GetInt("highestScoreLeader"))
             
         {
-            PlayerPrefs.SetInt("highestScoreLeader", i);
+            PlayerPrefs.SetInt("highestScoreLeader", score);
 
             if (AdsManager.Instance != null)
-                PlayGameServicesHandler.Instance.PushScoreToLeaderBoard(i,null);
+                PlayGameServicesHandler.Instance.PushScoreToLeaderBoard(score,null);
         }
     }
 
